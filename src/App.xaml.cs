@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DoubleClickInHierarchyWPF
+{
+    public partial class App : Application
+    {
+    }
+}
