@@ -15,8 +15,6 @@ namespace DoubleClickInHierarchyWPF
             InitializeComponent();
 
             List<Person> MyList = new List<Person>();
-            // Becomes the nested details of the one Person, so the grid shows one detail row: age
-            // 54, location Asia.
             List<PersonInfo> InfoList = new List<PersonInfo>
                 {
                     new PersonInfo {Age = 54, Location = "Asia"}
